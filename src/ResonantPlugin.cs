@@ -26,7 +26,7 @@ public partial class ResonantPlugin : BaseUnityPlugin
     private void LoadAssets()
     {
         //Patch own methods
-        Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "elvavel.Resonant");
+        new Harmony("elvavel.Resonant").PatchAll(Assembly.GetExecutingAssembly());
         //Load the mod's AssetBundle.
         OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "elvavel.Resonant", "", "", "rosonant", "");
     }
